@@ -49,11 +49,13 @@ public class AdmobManager : MonoBehaviour
 
     public void displayInter()
     {
-        // Show only when loading has finished; the interstitial is loaded once in Start and not
-        // reloaded, so later calls show nothing.
+        // Show only when loading has finished; a shown interstitial is used up, so load the next one.
         if (this.interstitial.IsLoaded())
         {
             this.interstitial.Show();
+            this.interstitial = new InterstitialAd(AndroidInterstitialId);
+            AdRequest request = new AdRequest.Builder().Build();
+            this.interstitial.LoadAd(request);
         }
     }
 }
