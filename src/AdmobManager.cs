@@ -38,6 +38,7 @@ public class AdmobManager : MonoBehaviour
     /// </summary>
     public void displayBanner()
     {
+        this.bannerView.Show();
         AdRequest request = new AdRequest.Builder().Build();
         this.bannerView.LoadAd(request);
     }

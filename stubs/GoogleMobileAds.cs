@@ -1,4 +1,4 @@
-// Stand-in for the Google Mobile Ads SDK: no network; an ad unit fills at once, an empty one never; a console line stands for the screen.
+// Stand-in for the Google Mobile Ads SDK: an ad unit fills at once, an empty one never; a console line stands for the screen.
 using System;
 namespace GoogleMobileAds.Api;
 public class MobileAds
@@ -19,11 +19,13 @@ public class AdRequest
 }
 public class BannerView(string adUnitId, AdSize size, AdPosition position)
 {
+    private bool hidden;
     public void LoadAd(AdRequest request)
     {
-        if (adUnitId != "") Console.WriteLine($"Banner {adUnitId} at {position}");
+        if (adUnitId != "" && !this.hidden) Console.WriteLine($"Banner {adUnitId} at {position}");
     }
-    public void Hide() => Console.WriteLine("Banner hidden");
+    public void Show() => this.hidden = false;
+    public void Hide() { this.hidden = true; Console.WriteLine("Banner hidden"); }
 }
 public class InterstitialAd(string adUnitId)
 {
